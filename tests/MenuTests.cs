@@ -13,7 +13,7 @@ public class MenuTests
     {
         var output = new System.IO.StringWriter();
         System.Console.SetOut(output);
-        typeof(mainMenuButton).InvokeMember(button, System.Reflection.BindingFlags.InvokeMethod, null, new mainMenuButton(), null);
+        typeof(mainMenuButton).Assembly.EntryPoint.Invoke(null, new object[] { new[] { button } });
         Assert.Equal(line, output.ToString().Trim());
     }
 }
